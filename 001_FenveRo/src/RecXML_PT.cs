@@ -13,7 +13,7 @@ namespace FenveRo
     [Serializable()]
     [PortTypeAttribute(Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, "")]
     [PortTypeOperationAttribute("Operation_1", new System.Type[] {
-            typeof(global::__messagetype_FenveRo_Schema_In)}, new string[0])]
+            typeof(global::FenveRo.__messagetype_FenveRo_Schema_In)}, new string[0])]
     public sealed class RecXML_PT : global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase
     {
         
@@ -21,7 +21,7 @@ namespace FenveRo
         
         // The operation name must equal the PortTypeOperationAttribute name above, because the
         // engine matches the two by string.
-        public static Microsoft.XLANGs.Core.OperationInfo Operation_1 = new Microsoft.XLANGs.Core.OperationInfo("Operation_1", System.Web.Services.Description.OperationFlow.OneWay, typeof(RecXML_PT), typeof(global::__messagetype_FenveRo_Schema_In), null, new System.Type[0], new string[0]);
+        public static Microsoft.XLANGs.Core.OperationInfo Operation_1 = new Microsoft.XLANGs.Core.OperationInfo("Operation_1", System.Web.Services.Description.OperationFlow.OneWay, typeof(RecXML_PT), typeof(global::FenveRo.__messagetype_FenveRo_Schema_In), null, new System.Type[0], new string[0]);
         
         public RecXML_PT(int portInfo, Microsoft.XLANGs.Core.IServiceProxy s) : 
                 base(portInfo, s)

@@ -12,7 +12,7 @@ namespace FenveRo
     /// </summary>
     [Microsoft.XLANGs.BaseTypes.PortTypeAttribute(Microsoft.XLANGs.BaseTypes.EXLangSAccess.eInternal, "")]
     [Microsoft.XLANGs.BaseTypes.PortTypeOperationAttribute("Operation_SenXMLOut", new System.Type[] {
-            typeof(global::__messagetype_FenveRo_Schema_InsertPublishContents_RequestRoot)}, new string[0])]
+            typeof(global::FenveRo.__messagetype_FenveRo_Schema_InsertPublishContents_RequestRoot)}, new string[0])]
     [Serializable()]
     internal sealed class SenXMLOut_PortType : global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase
     {
@@ -21,7 +21,7 @@ namespace FenveRo
         
         // The operation name must equal the PortTypeOperationAttribute name above, because the
         // engine matches the two by string.
-        public static Microsoft.XLANGs.Core.OperationInfo Operation_SenXMLOut = new Microsoft.XLANGs.Core.OperationInfo("Operation_SenXMLOut", System.Web.Services.Description.OperationFlow.OneWay, typeof(SenXMLOut_PortType), typeof(global::__messagetype_FenveRo_Schema_InsertPublishContents_RequestRoot), null, new System.Type[0], new string[0]);
+        public static Microsoft.XLANGs.Core.OperationInfo Operation_SenXMLOut = new Microsoft.XLANGs.Core.OperationInfo("Operation_SenXMLOut", System.Web.Services.Description.OperationFlow.OneWay, typeof(SenXMLOut_PortType), typeof(global::FenveRo.__messagetype_FenveRo_Schema_InsertPublishContents_RequestRoot), null, new System.Type[0], new string[0]);
         
         public SenXMLOut_PortType(int portInfo, Microsoft.XLANGs.Core.IServiceProxy s) : 
                 base(portInfo, s)

@@ -1,10 +1,10 @@
-namespace ObteVex {
+namespace FenveRo_Schema {
     [global::Microsoft.XLANGs.BaseTypes.SchemaType(global::Microsoft.XLANGs.BaseTypes.SchemaTypeEnum.Document)]
-    [global::Microsoft.XLANGs.BaseTypes.Schema(@"http://ObteVex.In",@"InPara")]
+    [global::Microsoft.XLANGs.BaseTypes.Schema(@"http://FenveRo_Schema.In",@"InPara")]
     [global::Microsoft.XLANGs.BaseTypes.SchemaRoots(new string[] {@"InPara"})]
-    [global::Microsoft.XLANGs.BaseTypes.SchemaReference(@"ObteVex.PropertySchema.PropertySchema", typeof(global::ObteVex.PropertySchema.PropertySchema))]
-    [global::Microsoft.XLANGs.BaseTypes.Property(typeof(global::ObteVex.PropertySchema.userId), XsdType=@"string", XPath=@"/*[local-name()='InPara' and namespace-uri()='http://ObteVex.In']/*[local-name()='userId' and namespace-uri()='']")]
-    [global::Microsoft.XLANGs.BaseTypes.Property(typeof(global::ObteVex.PropertySchema.pageId), XsdType=@"string", XPath=@"/*[local-name()='InPara' and namespace-uri()='http://ObteVex.In']/*[local-name()='pageId' and namespace-uri()='']")]
+    [global::Microsoft.XLANGs.BaseTypes.SchemaReference(@"FenveRo_Schema.PropertySchema.PropertySchema", typeof(global::FenveRo_Schema.PropertySchema.PropertySchema))]
+    [global::Microsoft.XLANGs.BaseTypes.Property(typeof(global::FenveRo_Schema.PropertySchema.userId), XsdType=@"string", XPath=@"/*[local-name()='InPara' and namespace-uri()='http://FenveRo_Schema.In']/*[local-name()='userId' and namespace-uri()='']")]
+    [global::Microsoft.XLANGs.BaseTypes.Property(typeof(global::FenveRo_Schema.PropertySchema.pageId), XsdType=@"string", XPath=@"/*[local-name()='InPara' and namespace-uri()='http://FenveRo_Schema.In']/*[local-name()='pageId' and namespace-uri()='']")]
     [global::System.SerializableAttribute()]
     public sealed class In : global::Microsoft.XLANGs.BaseTypes.SchemaBase {
         
@@ -17,11 +17,11 @@ namespace ObteVex {
         // with the two reversed or one missing fails validation.
         [global::System.NonSerializedAttribute()]
         private const string _strSchema = @"<?xml version=""1.0"" encoding=""utf-16""?> 
-<xs:schema xmlns:ns0=""http://ObteVex.PropertySchema.PropertySchema"" xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" xmlns=""http://ObteVex.In"" targetNamespace=""http://ObteVex.In"" xmlns:xs=""http://www.w3.org/2001/XMLSchema""> 
+<xs:schema xmlns:ns0=""http://FenveRo_Schema.PropertySchema.PropertySchema"" xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" xmlns=""http://FenveRo_Schema.In"" targetNamespace=""http://FenveRo_Schema.In"" xmlns:xs=""http://www.w3.org/2001/XMLSchema""> 
   <xs:annotation> 
     <xs:appinfo> 
       <b:imports> 
-        <b:namespace prefix=""ns0"" uri=""http://ObteVex.PropertySchema.PropertySchema"" location=""ObteVex.PropertySchema.PropertySchema"" /> 
+        <b:namespace prefix=""ns0"" uri=""http://FenveRo_Schema.PropertySchema.PropertySchema"" location=""FenveRo_Schema.PropertySchema.PropertySchema"" /> 
       </b:imports> 
     </xs:appinfo> 
   </xs:annotation> 
@@ -29,8 +29,8 @@ namespace ObteVex {
     <xs:annotation> 
       <xs:appinfo> 
         <b:properties> 
-          <b:property name=""ns0:userId"" xpath=""/*[local-name()='InPara' and namespace-uri()='http://ObteVex.In']/*[local-name()='userId' and namespace-uri()='']"" /> 
-          <b:property name=""ns0:pageId"" xpath=""/*[local-name()='InPara' and namespace-uri()='http://ObteVex.In']/*[local-name()='pageId' and namespace-uri()='']"" /> 
+          <b:property name=""ns0:userId"" xpath=""/*[local-name()='InPara' and namespace-uri()='http://FenveRo_Schema.In']/*[local-name()='userId' and namespace-uri()='']"" /> 
+          <b:property name=""ns0:pageId"" xpath=""/*[local-name()='InPara' and namespace-uri()='http://FenveRo_Schema.In']/*[local-name()='pageId' and namespace-uri()='']"" /> 
         </b:properties> 
       </xs:appinfo> 
     </xs:annotation> 
@@ -90,7 +90,7 @@ namespace ObteVex {
         // fails validation.
         [global::System.NonSerializedAttribute()]
         private const string _strSchema = @"<?xml version=""1.0"" encoding=""utf-16""?> 
-<xs:schema xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" targetNamespace=""http://ObteVex"" version=""1.0"" xmlns:xs=""http://www.w3.org/2001/XMLSchema""> 
+<xs:schema xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" targetNamespace=""http://FenveRo_Schema"" version=""1.0"" xmlns:xs=""http://www.w3.org/2001/XMLSchema""> 
   <xs:annotation> 
     <xs:appinfo> 
       <msbtssql:sqlScript value=""exec [InsertPublishContents] @Content=NULL, @ContentID=NULL, @ContentMetaData1=NULL, @ContentMetaData2=NULL, @ContentMetaData3=NULL, @ContentMetaData4=NULL, @PageId=NULL, @PositionID=NULL"" xmlns:msbtssql=""http://schemas.microsoft.com/BizTalk/2003"" /> 
@@ -151,7 +151,7 @@ namespace ObteVex {
         }
         
         // Exposes only RequestRoot, so a message typed with this class matches that root alone.
-        [global::Microsoft.XLANGs.BaseTypes.Schema(@"http://ObteVex",@"RequestRoot")]
+        [global::Microsoft.XLANGs.BaseTypes.Schema(@"http://FenveRo_Schema",@"RequestRoot")]
         [global::Microsoft.XLANGs.BaseTypes.SchemaRoots(new string[] {@"RequestRoot"})]
         [global::System.SerializableAttribute()]
         public sealed class RequestRoot : global::Microsoft.XLANGs.BaseTypes.SchemaBase {
@@ -190,7 +190,7 @@ namespace ObteVex {
             }
         }
         
-        [global::Microsoft.XLANGs.BaseTypes.Schema(@"http://ObteVex",@"ResponseRoot")]
+        [global::Microsoft.XLANGs.BaseTypes.Schema(@"http://FenveRo_Schema",@"ResponseRoot")]
         [global::Microsoft.XLANGs.BaseTypes.SchemaRoots(new string[] {@"ResponseRoot"})]
         [global::System.SerializableAttribute()]
         public sealed class ResponseRoot : global::Microsoft.XLANGs.BaseTypes.SchemaBase {
@@ -227,7 +227,7 @@ namespace ObteVex {
         }
     }
 }
-namespace ObteVex.PropertySchema {
+namespace FenveRo_Schema.PropertySchema {
     /// <summary>
     /// Property schema holding the two promoted fields userId and pageId, both typed xs:string.
     /// </summary>
@@ -243,7 +243,7 @@ namespace ObteVex.PropertySchema {
         // pageId class below, so that the property resolves to the same identity.
         [global::System.NonSerializedAttribute()]
         private const string _strSchema = @"<?xml version=""1.0"" encoding=""utf-16""?> 
-<xs:schema xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" xmlns=""http://ObteVex.PropertySchema.PropertySchema"" targetNamespace=""http://ObteVex.PropertySchema.PropertySchema"" xmlns:xs=""http://www.w3.org/2001/XMLSchema""> 
+<xs:schema xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" xmlns=""http://FenveRo_Schema.PropertySchema.PropertySchema"" targetNamespace=""http://FenveRo_Schema.PropertySchema.PropertySchema"" xmlns:xs=""http://www.w3.org/2001/XMLSchema""> 
   <xs:annotation> 
     <xs:appinfo> 
       <b:schemaInfo schema_type=""property"" xmlns:b=""http://schemas.microsoft.com/BizTalk/2003"" /> 
@@ -295,14 +295,14 @@ namespace ObteVex.PropertySchema {
     
     [global::System.SerializableAttribute()]
     [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute(@"b629392f-e270-45dd-8e76-e59e22465c13")]
-    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute(@"userId", @"http://ObteVex.PropertySchema.PropertySchema", @"string", @"System.String")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute(@"userId", @"http://FenveRo_Schema.PropertySchema.PropertySchema", @"string", @"System.String")]
     public sealed class userId : global::Microsoft.XLANGs.BaseTypes.MessageDataPropertyBase {
         
         /// <summary>
         /// Built once per type and returned by Name for every instance.
         /// </summary>
         [global::System.NonSerializedAttribute()]
-        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName(@"userId", @"http://ObteVex.PropertySchema.PropertySchema");
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName(@"userId", @"http://FenveRo_Schema.PropertySchema.PropertySchema");
         
         private static string PropertyValueType {
             get {
@@ -333,14 +333,14 @@ namespace ObteVex.PropertySchema {
     /// </summary>
     [global::System.SerializableAttribute()]
     [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute(@"f6fd171e-4e47-4b87-b3aa-e54ff55a60eb")]
-    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute(@"pageId", @"http://ObteVex.PropertySchema.PropertySchema", @"string", @"System.String")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute(@"pageId", @"http://FenveRo_Schema.PropertySchema.PropertySchema", @"string", @"System.String")]
     public sealed class pageId : global::Microsoft.XLANGs.BaseTypes.MessageDataPropertyBase {
         
         /// <summary>
         /// Name and namespace must match the pageId element in PropertySchema.
         /// </summary>
         [global::System.NonSerializedAttribute()]
-        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName(@"pageId", @"http://ObteVex.PropertySchema.PropertySchema");
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName(@"pageId", @"http://FenveRo_Schema.PropertySchema.PropertySchema");
         
         private static string PropertyValueType {
             get {
