@@ -1201,6 +1201,11 @@ namespace FenveRo {
                     if (!(RecXML.GetMessageId(__context_root__0.__subWrapper0.getSubscription(this), currentSegment, __context_1, out __receiveEnv))) {
                         return Microsoft.XLANGs.Core.StopConditions.Blocked;
                     }
+                    if (((__context_root__0 != null) 
+                                && (__context_root__0.__subWrapper0 != null))) {
+                        __context_root__0.__subWrapper0.Destroy(this, __context_root__0);
+                        __context_root__0.__subWrapper0 = null;
+                    }
                     // Drop the reference to any earlier InXML before replacing it, so the
                     // reference count on the old message does not leak on a resumed run.
                     if ((__context_1.__InXML != null)) {
