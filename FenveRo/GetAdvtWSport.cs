@@ -30,14 +30,13 @@ namespace FenveRo
         
         // The copy constructor is what Clone relies on. Removing it breaks port duplication.
         public GetAdvtWSport(GetAdvtWSport p) : 
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p)))
+                base(p)
         {
         }
         
         public override Microsoft.XLANGs.Core.PortBase Clone()
         {
-            Microsoft.XLANGs.Core.PortBase helperLocal1 = new GetAdvtWSport(this);
-            return helperLocal1;
+            return new GetAdvtWSport(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation
@@ -45,9 +44,9 @@ namespace FenveRo
             get
             {
                 // A new Hashtable is built on each read, so changes made by callers are not kept.
-                System.Collections.Hashtable table1 = new System.Collections.Hashtable();
-                table1.Add("getAdvt", getAdvt);
-                return table1;
+                System.Collections.Hashtable operationInformation = new System.Collections.Hashtable();
+                operationInformation.Add("getAdvt", getAdvt);
+                return operationInformation;
             }
         }
     }

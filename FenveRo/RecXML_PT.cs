@@ -30,14 +30,13 @@ namespace FenveRo
         
         // The copy constructor is what Clone relies on. Removing it breaks port duplication.
         public RecXML_PT(RecXML_PT p) : 
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p)))
+                base(p)
         {
         }
         
         public override Microsoft.XLANGs.Core.PortBase Clone()
         {
-            Microsoft.XLANGs.Core.PortBase helperLocal1 = new RecXML_PT(this);
-            return helperLocal1;
+            return new RecXML_PT(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation
@@ -46,9 +45,9 @@ namespace FenveRo
             {
                 // A new Hashtable is built on each read, so adding entries to it has no effect on
                 // the port's operations.
-                System.Collections.Hashtable table1 = new System.Collections.Hashtable();
-                table1.Add("Operation_1", Operation_1);
-                return table1;
+                System.Collections.Hashtable operationInformation = new System.Collections.Hashtable();
+                operationInformation.Add("Operation_1", Operation_1);
+                return operationInformation;
             }
         }
     }

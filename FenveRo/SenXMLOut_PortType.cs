@@ -30,14 +30,13 @@ namespace FenveRo
         
         // The copy constructor is what Clone relies on, so both must be kept together.
         public SenXMLOut_PortType(SenXMLOut_PortType p) : 
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p)))
+                base(p)
         {
         }
         
         public override Microsoft.XLANGs.Core.PortBase Clone()
         {
-            Microsoft.XLANGs.Core.PortBase helperLocal1 = new SenXMLOut_PortType(this);
-            return helperLocal1;
+            return new SenXMLOut_PortType(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation
@@ -45,9 +44,9 @@ namespace FenveRo
             get
             {
                 // A new Hashtable is built on each read, so changes made by callers are discarded.
-                System.Collections.Hashtable table1 = new System.Collections.Hashtable();
-                table1.Add("Operation_SenXMLOut", Operation_SenXMLOut);
-                return table1;
+                System.Collections.Hashtable operationInformation = new System.Collections.Hashtable();
+                operationInformation.Add("Operation_SenXMLOut", Operation_SenXMLOut);
+                return operationInformation;
             }
         }
     }

@@ -23,8 +23,7 @@ namespace FenveRo.getAdvt.GetAdvt_ {
         
         public override Microsoft.XLANGs.Core.PortBase Clone() {
             // Cloning gives each use of the port its own instance, built from this one's settings.
-            GetAdvt newPort = new GetAdvt(this);
-            return newPort;
+            return new GetAdvt(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation {

@@ -23,8 +23,7 @@ namespace FenveRo.getWidget.GetWidget_ {
         
         public override Microsoft.XLANGs.Core.PortBase Clone() {
             // Cloning gives each use of the port its own instance, built from this one's settings.
-            GetWidget newPort = new GetWidget(this);
-            return newPort;
+            return new GetWidget(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation {
