@@ -91,7 +91,7 @@ namespace FenveRo {
         public override string[] SourceSchemas {
             get {
                 string[] _SrcSchemas = new string[1];
-                _SrcSchemas[0] = "FenveRo.getWidget.Reference";
+                _SrcSchemas[0] = _strSrcSchemasList0;
                 return _SrcSchemas;
             }
         }
@@ -102,7 +102,7 @@ namespace FenveRo {
         public override string[] TargetSchemas {
             get {
                 string[] _TrgSchemas = new string[1];
-                _TrgSchemas[0] = "FenveRo_Schema.InsertPublishContents+RequestRoot";
+                _TrgSchemas[0] = _strTrgSchemasList0;
                 return _TrgSchemas;
             }
         }

@@ -1111,11 +1111,11 @@ namespace FenveRo {
                 case 0:
                     // The constructor arguments 0 to 4 are indices into _portInfo, so they must
                     // stay in step with the static constructor.
-                    SendAdvtXMLOut = new FenveRo.SenXMLOut_PortType(2, ((Microsoft.XLANGs.Core.IServiceProxy)(this)));
-                    getAdvt_WSPort = new FenveRo.getAdvt.GetAdvt_.GetAdvt(1, ((Microsoft.XLANGs.Core.IServiceProxy)(this)));
-                    RecXML = new FenveRo.RecXML_PT(0, ((Microsoft.XLANGs.Core.IServiceProxy)(this)));
-                    SenXMLOut = new FenveRo.SenXMLOut_PortType(4, ((Microsoft.XLANGs.Core.IServiceProxy)(this)));
-                    widGet_WsPort = new FenveRo.getWidget.GetWidget_.GetWidget(3, ((Microsoft.XLANGs.Core.IServiceProxy)(this)));
+                    SendAdvtXMLOut = new FenveRo.SenXMLOut_PortType(2, this);
+                    getAdvt_WSPort = new FenveRo.getAdvt.GetAdvt_.GetAdvt(1, this);
+                    RecXML = new FenveRo.RecXML_PT(0, this);
+                    SenXMLOut = new FenveRo.SenXMLOut_PortType(4, this);
+                    widGet_WsPort = new FenveRo.getWidget.GetWidget_.GetWidget(3, this);
                     __context.PrologueCompleted = true;
                     // The activation subscription is bound to RecXML here, before the body context
                     // starts, so segment1 can take the activating message from it.
@@ -1441,9 +1441,9 @@ namespace FenveRo {
                     goto case 7;
                 case 7:
                     FenveRo.getAdvt.GetAdvt_.getAdvt_request tempVar_SetParam = new FenveRo.getAdvt.GetAdvt_.getAdvt_request("InAdvtWS", __context_1);
-                    ((Microsoft.XLANGs.BaseTypes.XLANGPart)(tempVar_SetParam.pageId)).LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.pageId)))));
+                    tempVar_SetParam.pageId.LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.pageId)))));
                     Microsoft.XLANGs.Core.Service.RootService.CommitStateManager.UserCodeCalled = true;
-                    ((Microsoft.XLANGs.BaseTypes.XLANGPart)(tempVar_SetParam.userId)).LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.userId)))));
+                    tempVar_SetParam.userId.LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.userId)))));
                     Microsoft.XLANGs.Core.Service.RootService.CommitStateManager.UserCodeCalled = true;
                     // Same release-before-replace rule as for InXML, so a re-run of this case does
                     // not keep the old request referenced.
@@ -1452,7 +1452,7 @@ namespace FenveRo {
                     }
                     __context_1.__InAdvtWS = tempVar_SetParam;
                     __context_1.RefMessage(__context_1.__InAdvtWS);
-                    ((Microsoft.XLANGs.Core.XMessage)(__context_1.__InAdvtWS)).ConstructionCompleteEvent(false);
+                    __context_1.__InAdvtWS.ConstructionCompleteEvent(false);
                     if (!(PostProgressInc(currentSegment, __context, 8))) {
                         return Microsoft.XLANGs.Core.StopConditions.Paused;
                     }
@@ -1585,7 +1585,7 @@ namespace FenveRo {
                     }
                     __context_1.__OutAdvtXml = tempVar_Transform;
                     __context_1.RefMessage(__context_1.__OutAdvtXml);
-                    ((Microsoft.XLANGs.Core.XMessage)(__context_1.__OutAdvtXml)).ConstructionCompleteEvent(true);
+                    __context_1.__OutAdvtXml.ConstructionCompleteEvent(true);
                     if (!(PostProgressInc(currentSegment, __context, 18))) {
                         return Microsoft.XLANGs.Core.StopConditions.Paused;
                     }
@@ -1799,16 +1799,16 @@ namespace FenveRo {
                     goto case 7;
                 case 7:
                     FenveRo.getWidget.GetWidget_.getWidget_request tempVar_SetAB = new FenveRo.getWidget.GetWidget_.getWidget_request("InWs", __context_1);
-                    ((Microsoft.XLANGs.BaseTypes.XLANGPart)(tempVar_SetAB.pageId)).LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.pageId)))));
+                    tempVar_SetAB.pageId.LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.pageId)))));
                     Microsoft.XLANGs.Core.Service.RootService.CommitStateManager.UserCodeCalled = true;
-                    ((Microsoft.XLANGs.BaseTypes.XLANGPart)(tempVar_SetAB.userId)).LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.userId)))));
+                    tempVar_SetAB.userId.LoadFrom(((string)(__context_1.__InXML.GetPropertyValueThrows(typeof(global::FenveRo_Schema.PropertySchema.userId)))));
                     Microsoft.XLANGs.Core.Service.RootService.CommitStateManager.UserCodeCalled = true;
                     if ((__context_1.__InWs != null)) {
                         __context_1.UnrefMessage(__context_1.__InWs);
                     }
                     __context_1.__InWs = tempVar_SetAB;
                     __context_1.RefMessage(__context_1.__InWs);
-                    ((Microsoft.XLANGs.Core.XMessage)(__context_1.__InWs)).ConstructionCompleteEvent(false);
+                    __context_1.__InWs.ConstructionCompleteEvent(false);
                     if (!(PostProgressInc(currentSegment, __context, 8))) {
                         return Microsoft.XLANGs.Core.StopConditions.Paused;
                     }
@@ -1935,7 +1935,7 @@ namespace FenveRo {
                     }
                     __context_1.__OutXML = tempVar_Transform;
                     __context_1.RefMessage(__context_1.__OutXML);
-                    ((Microsoft.XLANGs.Core.XMessage)(__context_1.__OutXML)).ConstructionCompleteEvent(true);
+                    __context_1.__OutXML.ConstructionCompleteEvent(true);
                     if (!(PostProgressInc(currentSegment, __context, 18))) {
                         return Microsoft.XLANGs.Core.StopConditions.Paused;
                     }
@@ -2132,7 +2132,7 @@ namespace FenveRo {
                     // A new message is built from the policy's document and replaces OutXML after
                     // the old one is unreferenced, so the sent message carries the rule results.
                     __messagetype_FenveRo_Schema_InsertPublishContents_RequestRoot tempVar_policyCall = new __messagetype_FenveRo_Schema_InsertPublishContents_RequestRoot("OutXML", __context_1);
-                    ((Microsoft.XLANGs.BaseTypes.XLANGPart)(tempVar_policyCall.part)).LoadFrom(((Microsoft.RuleEngine.TypedXmlDocument)(__context_4.__policyParamAsTXD_1_1__)).Document);
+                    tempVar_policyCall.part.LoadFrom(__context_4.__policyParamAsTXD_1_1__.Document);
                     Microsoft.XLANGs.Core.Service.RootService.CommitStateManager.UserCodeCalled = true;
                     __context_4.__policyParamAsTXD_1_1__ = null;
                     if ((__context_1.__OutXML != null)) {
@@ -2140,7 +2140,7 @@ namespace FenveRo {
                     }
                     __context_1.__OutXML = tempVar_policyCall;
                     __context_1.RefMessage(__context_1.__OutXML);
-                    ((Microsoft.XLANGs.Core.XMessage)(__context_1.__OutXML)).ConstructionCompleteEvent(false);
+                    __context_1.__OutXML.ConstructionCompleteEvent(false);
                     if (!(PostProgressInc(currentSegment, __context, 7))) {
                         return Microsoft.XLANGs.Core.StopConditions.Paused;
                     }
